@@ -235,10 +235,12 @@ namespace Video_File_Sorter
 			try
 			{
 				this.aListOfOriginalFilesWithPaths.Clear();
+				this.listInputFiles.Items.Clear();
 				// Only files directly in the folder are listed. Subfolders are not searched.
 				this.aListOfOriginalFilesWithPaths.AddRange(Directory.GetFiles(pathOriginalFilesDirectory));
-				// Sorted so that index i here matches row i of listInputFiles, which is itself a
-				// sorted list box. Rename, delete and the extension lookup all rely on that match.
+				// Sorted once here, and the rows are added below in this order, so that index i here
+				// matches row i of listInputFiles. Rename, delete and the extension lookup all rely on
+				// that match.
 				this.aListOfOriginalFilesWithPaths.Sort();
 				if (this.aListOfOriginalFilesWithPaths.Count < 1)
 				{
@@ -246,9 +248,8 @@ namespace Video_File_Sorter
 				}
 				else
 				{
-					// The input list is cleared only when files were found. An empty folder keeps
-					// the previous listing but still empties the stored path list above.
-					this.listInputFiles.Items.Clear();
+					// The input list was emptied with the stored path list above, so an empty
+					// folder leaves both empty.
 					foreach (string item in this.aListOfOriginalFilesWithPaths)
 					{
                         FileInfo fileInfo = new FileInfo(item);
@@ -500,15 +501,14 @@ namespace Video_File_Sorter
 			}
 			if (sender == this.moveOriginalFileNameDownToolStripMenuItem)
 			{
-				selectedIndex = this.listOutputFiles.SelectedIndex;
-				text = this.listOutputFiles.Items[selectedIndex].ToString();
+				selectedIndex = this.listInputFiles.SelectedIndex;
+				text = this.listInputFiles.Items[selectedIndex].ToString();
 				text2 = this.aListOfOriginalFilesWithPaths[selectedIndex];
-				this.listOutputFiles.Items.RemoveAt(selectedIndex);
+				this.listInputFiles.Items.RemoveAt(selectedIndex);
 				this.aListOfOriginalFilesWithPaths.RemoveAt(selectedIndex);
 				selectedIndex++;
-				this.listOutputFiles.Items.Insert(selectedIndex, text);
+				this.listInputFiles.Items.Insert(selectedIndex, text);
 				this.aListOfOriginalFilesWithPaths.Insert(selectedIndex, text2);
-				this.aListOfOriginalFilesWithPaths.Insert(selectedIndex, text);
 			}
 			if (sender == this.moveOriginalFileNameUpToolStripMenuItem)
 			{
@@ -819,7 +819,6 @@ namespace Video_File_Sorter
 			this.listInputFiles.Location = new System.Drawing.Point(3, 3);
 			this.listInputFiles.Name = "listInputFiles";
 			this.listInputFiles.Size = new System.Drawing.Size(274, 121);
-			this.listInputFiles.Sorted = true;
 			this.listInputFiles.TabIndex = 0;
 			this.listInputFiles.SelectedIndexChanged += new System.EventHandler(this.SelectedIndexChangedEventHandler);
 			this.menuSortOriginalFileNames.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -843,6 +842,7 @@ namespace Video_File_Sorter
 			this.moveOriginalFileNameDownToolStripMenuItem.Name = "moveOriginalFileNameDownToolStripMenuItem";
 			this.moveOriginalFileNameDownToolStripMenuItem.Size = new System.Drawing.Size(239, 22);
 			this.moveOriginalFileNameDownToolStripMenuItem.Text = "Move Original File Name Down";
+			this.moveOriginalFileNameDownToolStripMenuItem.Click += new System.EventHandler(this.MoveFileNameEventHandler);
 			this.toolStripSeparator4.Name = "toolStripSeparator4";
 			this.toolStripSeparator4.Size = new System.Drawing.Size(236, 6);
 			this.deleteSelectedOriginalFileToolStripMenuItem.Name = "deleteSelectedOriginalFileToolStripMenuItem";
