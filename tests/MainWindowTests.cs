@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using Video_File_Sorter;
 using Xunit;
 
 namespace Video_File_Sorter.Tests
