@@ -236,6 +236,8 @@ namespace Video_File_Sorter
 			{
 				this.aListOfOriginalFilesWithPaths.Clear();
 				this.listInputFiles.Items.Clear();
+				// The rows below are names, not paths, so the saved names are not restored later.
+				this.showFilePathsToolStripMenuItem.Checked = false;
 				// Only files directly in the folder are listed. Subfolders are not searched.
 				this.aListOfOriginalFilesWithPaths.AddRange(Directory.GetFiles(pathOriginalFilesDirectory));
 				// Sorted once here, and the rows are added below in this order, so that index i here
@@ -417,8 +419,8 @@ namespace Video_File_Sorter
 		/// <summary>
 		/// Reduces each line to its first double-quoted span, without the quotes, '?' or ':'. Those
 		/// two characters are not allowed in Windows file names. For example, `Show "Pilot: Part
-		/// 1?" aired` becomes `Pilot Part 1`. Lines without a quote are dropped, so the count can
-		/// shrink. If no line contains a quote, the list is left unchanged.
+		/// 1?" aired` becomes `Pilot Part 1`. Lines without a quoted span, such as a lone quote or
+		/// `""`, are dropped, so the count can shrink. If no line has one, the list is left unchanged.
 		/// </summary>
 		private void DetectEpisodeNames()
 		{
@@ -429,9 +431,9 @@ namespace Video_File_Sorter
 			foreach (string str in array2)
 			{
 				string text = str;
-				if (text.Contains("\""))
+				string pattern = "\"[^\"]+\"";
+				if (Regex.IsMatch(text, pattern))
 				{
-					string pattern = "\"[^\"]+\"";
 					text = Regex.Matches(text, pattern)[0].Value;
 					text = Regex.Replace(text, "\"", "");
 					text = text.Replace("?", "");
@@ -509,6 +511,10 @@ namespace Video_File_Sorter
 				selectedIndex++;
 				this.listInputFiles.Items.Insert(selectedIndex, text);
 				this.aListOfOriginalFilesWithPaths.Insert(selectedIndex, text2);
+				if (this.showFilePathsToolStripMenuItem.Checked)
+				{
+					this.aListOfOriginalFileNamesAndSizes.Reverse(selectedIndex - 1, 2);
+				}
 			}
 			if (sender == this.moveOriginalFileNameUpToolStripMenuItem)
 			{
@@ -520,13 +526,17 @@ namespace Video_File_Sorter
 				selectedIndex--;
 				this.listInputFiles.Items.Insert(selectedIndex, text);
 				this.aListOfOriginalFilesWithPaths.Insert(selectedIndex, text2);
+				if (this.showFilePathsToolStripMenuItem.Checked)
+				{
+					this.aListOfOriginalFileNamesAndSizes.Reverse(selectedIndex, 2);
+				}
 			}
 			this.CountLists();
 		}
 
 		/// <summary>
 		/// Before showing paths, the "name (size MB)" texts are saved. Hiding paths restores that
-		/// saved copy rather than rebuilding it from disk.
+		/// saved copy rather than rebuilding it from disk, so moves made meanwhile are applied to it.
 		/// </summary>
 		private void ShowPaths(bool tfShowPaths)
 		{

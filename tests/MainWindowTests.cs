@@ -255,7 +255,7 @@ namespace Video_File_Sorter.Tests
 		[Fact]
 		public void DetectEpisodeTitlesKeepsTheFirstQuotedSpanOfQuotedRowsOnly()
 		{
-			this.AddNames("Show \"Pilot: Part 1?\" aired \"x\"", "no quote", "2 \"Next\"");
+			this.AddNames("Show \"Pilot: Part 1?\" aired \"x\"", "no quote", "one \" quote", "\"\"", "2 \"Next\"");
 			this.Click("listOutputFiles", "detectEpisodeTitlesToolStripMenuItem");
 			Assert.Equal(new string[] { "Pilot Part 1", "Next" }, this.Rows("listOutputFiles"));
 
@@ -405,17 +405,16 @@ namespace Video_File_Sorter.Tests
 		[Fact]
 		public void GoRefusesUnequalAndZeroCountsAndNoKeepsTheFiles()
 		{
-			this.Click("listInputFiles", "showFilePathsToolStripMenuItem");
+			this.Answer(Press("OK"), Press("No"), Press("OK"));
+			// Go! is disabled while nothing is loaded, so its handler is called directly.
+			typeof(MainWindow).GetMethod("pushRenameFiles_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this.window, new object[] { null, EventArgs.Empty });
 			this.MakeFiles("a.ts");
 			this.Load(this.folder);
 			this.AddNames("X.ts");
-			this.Answer(Press("No"), Press("OK"), Press("OK"));
 			this.Find<Button>("pushRenameFiles").PerformClick();
 			this.Click("listOutputFiles", "clearToolStripMenuItem");
 			this.Find<Button>("pushRenameFiles").PerformClick();
-			this.Click("listInputFiles", "showFilePathsToolStripMenuItem");
-			this.Find<Button>("pushRenameFiles").PerformClick();
-			Assert.Equal(new string[] { "Rename files now?", "Cannot rename. Input and output counts do not match.", "Cannot rename. Input box count is zero." }, this.shown.ToArray());
+			Assert.Equal(new string[] { "Cannot rename. Input box count is zero.", "Rename files now?", "Cannot rename. Input and output counts do not match." }, this.shown.ToArray());
 			Assert.True(System.IO.File.Exists(this.File("a.ts")));
 		}
 
