@@ -431,10 +431,10 @@ namespace Video_File_Sorter
 			foreach (string str in array2)
 			{
 				string text = str;
-				string pattern = "\"[^\"]+\"";
-				if (Regex.IsMatch(text, pattern))
+				Match match = Regex.Match(text, "\"[^\"]+\"");
+				if (match.Success)
 				{
-					text = Regex.Matches(text, pattern)[0].Value;
+					text = match.Value;
 					text = Regex.Replace(text, "\"", "");
 					text = text.Replace("?", "");
 					text = text.Replace(":", "");
