@@ -225,8 +225,7 @@ namespace Video_File_Sorter
 			}
 			catch (Exception ex)
 			{
-                string s = ex.Message;
-				MessageBox.Show(s);
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -255,19 +254,16 @@ namespace Video_File_Sorter
 					foreach (string item in this.aListOfOriginalFilesWithPaths)
 					{
                         FileInfo fileInfo = new FileInfo(item);
-                        string name = fileInfo.Name;
 						// Integer division truncates. 1,572,864 bytes shows as 1 MB, and any file
 						// under 1 MiB shows as 0 MB.
 						long num = fileInfo.Length / 1024 / 1024;
-						string text = string.Format("{0} ({1} MB)", name, num);
-						this.listInputFiles.Items.Add(text);
+						this.listInputFiles.Items.Add(string.Format("{0} ({1} MB)", fileInfo.Name, num));
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-                string s = ex.Message;
-				MessageBox.Show(s);
+				MessageBox.Show(ex.Message);
 			}
 			// Enabled after the first load attempt, even one that failed, so Reload can retry the
 			// same path.
@@ -366,13 +362,11 @@ namespace Video_File_Sorter
 
 			string[] array = new string[this.listOutputFiles.Items.Count];
 			this.listOutputFiles.Items.CopyTo(array, 0);
-			string text = string.Join(Environment.NewLine, array);
-			editorWindow.textEditor.Text = text;
+			editorWindow.textEditor.Text = string.Join(Environment.NewLine, array);
 			editorWindow.ShowDialog();
 			if (editorWindow.ok)
 			{
-				text = editorWindow.textEditor.Text;
-				array = text.Split(new string[1]
+				array = editorWindow.textEditor.Text.Split(new string[1]
 				{
 					Environment.NewLine
 				}, StringSplitOptions.RemoveEmptyEntries);
@@ -427,14 +421,12 @@ namespace Video_File_Sorter
 			string[] array = new string[this.listOutputFiles.Items.Count];
 			this.listOutputFiles.Items.CopyTo(array, 0);
 			List<string> list = new List<string>();
-			string[] array2 = array;
-			foreach (string str in array2)
+			foreach (string line in array)
 			{
-				string text = str;
-				Match match = Regex.Match(text, "\"[^\"]+\"");
+				Match match = Regex.Match(line, "\"[^\"]+\"");
 				if (match.Success)
 				{
-					text = match.Value;
+					string text = match.Value;
 					text = Regex.Replace(text, "\"", "");
 					text = text.Replace("?", "");
 					text = text.Replace(":", "");
@@ -464,10 +456,8 @@ namespace Video_File_Sorter
 			string text = this.aListOfOriginalFilesWithPaths[selectedIndex];
 			try
 			{
-				string text2 = $"Delete file {Environment.NewLine}{text}{Environment.NewLine} immediately?";
-				MessageBoxButtons buttons = MessageBoxButtons.YesNoCancel;
-				DialogResult dialogResult = MessageBox.Show(text2, "Delete?", buttons);
-				if (dialogResult == DialogResult.Yes)
+				string message = $"Delete file {Environment.NewLine}{text}{Environment.NewLine} immediately?";
+				if (MessageBox.Show(message, "Delete?", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
 				{
 					File.Delete(text);
 					this.LoadOriginalDirectory(this.pathOriginalFilesDirectory);
@@ -475,8 +465,7 @@ namespace Video_File_Sorter
 			}
 			catch (Exception ex)
 			{
-                string s = ex.Message;
-				MessageBox.Show(s);
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -581,19 +570,15 @@ namespace Video_File_Sorter
 				}
 				catch (Exception ex)
 				{
-					string s = ex.Message;
-                    string text4 = $"Problem with renaming file {text}.{Environment.NewLine}{Environment.NewLine}{s}{Environment.NewLine}{Environment.NewLine}Continue with next file?";
-					DialogResult dialogResult = MessageBox.Show(text4, "Problem", MessageBoxButtons.YesNoCancel);
-					if (dialogResult != DialogResult.Yes)
+					string message = $"Problem with renaming file {text}.{Environment.NewLine}{Environment.NewLine}{ex.Message}{Environment.NewLine}{Environment.NewLine}Continue with next file?";
+					if (MessageBox.Show(message, "Problem", MessageBoxButtons.YesNoCancel) != DialogResult.Yes)
 					{
-						string s2 = $"Aborted file renaming. {num} files have already been renamed.";
-						MessageBox.Show(s2);
+						MessageBox.Show($"Aborted file renaming. {num} files have already been renamed.");
 						return;
 					}
 				}
 			}
-			string s3 = $"{num} files have been renamed.";
-			MessageBox.Show(s3);
+			MessageBox.Show($"{num} files have been renamed.");
 			// Reloads the directory so the stored paths match the new names on disk. Without this,
 			// a second rename would point at paths that no longer exist.
 			this.LoadOriginalDirectory(this.pathOriginalFilesDirectory);
@@ -610,15 +595,12 @@ namespace Video_File_Sorter
 			addShowTitle.ShowDialog();
 			if (addShowTitle.ok)
 			{
-				string sShowTitle = addShowTitle.sShowTitle;
-				uint series = addShowTitle.series;
 				uint num = addShowTitle.episode;
 				List<string> list = new List<string>();
 				foreach (string item in this.listOutputFiles.Items)
 				{
-					string item2 = $"{sShowTitle} - S{series:D2}E{num:D2} - {item}";
-					list.Add(item2);
-					num += 1u;
+					list.Add($"{addShowTitle.sShowTitle} - S{addShowTitle.series:D2}E{num:D2} - {item}");
+					num++;
 				}
 				// The list is replaced only when one prefixed name was built per existing row.
 				if (list.Count == this.listOutputFiles.Items.Count)
@@ -672,8 +654,7 @@ namespace Video_File_Sorter
 				{
 					string text = this.listOutputFiles.Items[i].ToString();
                     FileInfo fileInfo = new FileInfo(this.aListOfOriginalFilesWithPaths[i]);
-					string extension = fileInfo.Extension;
-					text += extension;
+					text += fileInfo.Extension;
 					list.Add(text);
 				}
 				this.listOutputFiles.Items.Clear();
@@ -683,8 +664,7 @@ namespace Video_File_Sorter
 		
 		private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			string s = "Video File Sorter by Contoso Tools Jane Doe (c) 2017" + Environment.NewLine + "http://www.contoso-tools.example";
-			MessageBox.Show(s, "About");
+			MessageBox.Show("Video File Sorter by Contoso Tools Jane Doe (c) 2017" + Environment.NewLine + "http://www.contoso-tools.example", "About");
 		}
 
 		protected override void Dispose(bool disposing)
