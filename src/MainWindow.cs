@@ -256,8 +256,8 @@ namespace Video_File_Sorter
                         FileInfo fileInfo = new FileInfo(item);
 						// Integer division truncates. 1,572,864 bytes shows as 1 MB, and any file
 						// under 1 MiB shows as 0 MB.
-						long num = fileInfo.Length / 1024 / 1024;
-						this.listInputFiles.Items.Add(string.Format("{0} ({1} MB)", fileInfo.Name, num));
+						long megabytes = fileInfo.Length / 1024 / 1024;
+						this.listInputFiles.Items.Add(string.Format("{0} ({1} MB)", fileInfo.Name, megabytes));
 					}
 				}
 			}
@@ -277,17 +277,17 @@ namespace Video_File_Sorter
 		/// </summary>
 		private void CountLists()
 		{
-			int count = this.listInputFiles.Items.Count;
-			int count2 = this.listOutputFiles.Items.Count;
-			this.lblXOriginalFiles.Text = string.Format("{0} original files", count);
-			this.lblYNewFileNames.Text = string.Format("{0} new file names", count2);
+			int countOriginalFiles = this.listInputFiles.Items.Count;
+			int countNewFileNames = this.listOutputFiles.Items.Count;
+			this.lblXOriginalFiles.Text = string.Format("{0} original files", countOriginalFiles);
+			this.lblYNewFileNames.Text = string.Format("{0} new file names", countNewFileNames);
 			this.pushRenameFiles.Enabled = false;
 			this.lblXOriginalFiles.ForeColor = Color.Red;
 			this.lblYNewFileNames.ForeColor = Color.Red;
-			if (count > 0)
+			if (countOriginalFiles > 0)
 			{
 				this.lblXOriginalFiles.ForeColor = Control.DefaultForeColor;
-				if (count == count2)
+				if (countOriginalFiles == countNewFileNames)
 				{
 					this.lblYNewFileNames.ForeColor = Control.DefaultForeColor;
 					this.pushRenameFiles.Enabled = true;
@@ -303,15 +303,15 @@ namespace Video_File_Sorter
 		{
 			this.moveOriginalFileNameUpToolStripMenuItem.Enabled = false;
 			this.moveOriginalFileNameDownToolStripMenuItem.Enabled = false;
-			int num = this.listInputFiles.Items.Count - 1;
-			if (num != -1)
+			int lastIndex = this.listInputFiles.Items.Count - 1;
+			if (lastIndex != -1)
 			{
 				int selectedIndex = this.listInputFiles.SelectedIndex;
-				if (selectedIndex >= 0 && selectedIndex < num)
+				if (selectedIndex >= 0 && selectedIndex < lastIndex)
 				{
 					this.moveOriginalFileNameDownToolStripMenuItem.Enabled = true;
 				}
-				if (selectedIndex > 0 && selectedIndex <= num)
+				if (selectedIndex > 0 && selectedIndex <= lastIndex)
 				{
 					this.moveOriginalFileNameUpToolStripMenuItem.Enabled = true;
 				}
@@ -325,15 +325,15 @@ namespace Video_File_Sorter
 		{
 			this.moveNewFileNameUpToolStripMenuItem.Enabled = false;
 			this.moveNewFileNameDownToolStripMenuItem.Enabled = false;
-			int num = this.listOutputFiles.Items.Count - 1;
-			if (num != -1)
+			int lastIndex = this.listOutputFiles.Items.Count - 1;
+			if (lastIndex != -1)
 			{
 				int selectedIndex = this.listOutputFiles.SelectedIndex;
-				if (selectedIndex >= 0 && selectedIndex < num)
+				if (selectedIndex >= 0 && selectedIndex < lastIndex)
 				{
 					this.moveNewFileNameDownToolStripMenuItem.Enabled = true;
 				}
-				if (selectedIndex > 0 && selectedIndex <= num)
+				if (selectedIndex > 0 && selectedIndex <= lastIndex)
 				{
 					this.moveNewFileNameUpToolStripMenuItem.Enabled = true;
 				}
@@ -453,13 +453,13 @@ namespace Video_File_Sorter
 			{
 				return;
 			}
-			string text = this.aListOfOriginalFilesWithPaths[selectedIndex];
+			string pathOriginalFile = this.aListOfOriginalFilesWithPaths[selectedIndex];
 			try
 			{
-				string message = $"Delete file {Environment.NewLine}{text}{Environment.NewLine} immediately?";
+				string message = $"Delete file {Environment.NewLine}{pathOriginalFile}{Environment.NewLine} immediately?";
 				if (MessageBox.Show(message, "Delete?", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
 				{
-					File.Delete(text);
+					File.Delete(pathOriginalFile);
 					this.LoadOriginalDirectory(this.pathOriginalFilesDirectory);
 				}
 			}
@@ -473,7 +473,7 @@ namespace Video_File_Sorter
 		{
 			int selectedIndex = -1;
 			string text = "";
-			string text2 = "";
+			string pathOriginalFile = "";
 			if (sender == this.moveNewFileNameDownToolStripMenuItem)
 			{
 				selectedIndex = this.listOutputFiles.SelectedIndex;
@@ -494,12 +494,12 @@ namespace Video_File_Sorter
 			{
 				selectedIndex = this.listInputFiles.SelectedIndex;
 				text = this.listInputFiles.Items[selectedIndex].ToString();
-				text2 = this.aListOfOriginalFilesWithPaths[selectedIndex];
+				pathOriginalFile = this.aListOfOriginalFilesWithPaths[selectedIndex];
 				this.listInputFiles.Items.RemoveAt(selectedIndex);
 				this.aListOfOriginalFilesWithPaths.RemoveAt(selectedIndex);
 				selectedIndex++;
 				this.listInputFiles.Items.Insert(selectedIndex, text);
-				this.aListOfOriginalFilesWithPaths.Insert(selectedIndex, text2);
+				this.aListOfOriginalFilesWithPaths.Insert(selectedIndex, pathOriginalFile);
 				if (this.showFilePathsToolStripMenuItem.Checked)
 				{
 					this.aListOfOriginalFileNamesAndSizes.Reverse(selectedIndex - 1, 2);
@@ -509,12 +509,12 @@ namespace Video_File_Sorter
 			{
 				selectedIndex = this.listInputFiles.SelectedIndex;
 				text = this.listInputFiles.Items[selectedIndex].ToString();
-				text2 = this.aListOfOriginalFilesWithPaths[selectedIndex];
+				pathOriginalFile = this.aListOfOriginalFilesWithPaths[selectedIndex];
 				this.listInputFiles.Items.RemoveAt(selectedIndex);
 				this.aListOfOriginalFilesWithPaths.RemoveAt(selectedIndex);
 				selectedIndex--;
 				this.listInputFiles.Items.Insert(selectedIndex, text);
-				this.aListOfOriginalFilesWithPaths.Insert(selectedIndex, text2);
+				this.aListOfOriginalFilesWithPaths.Insert(selectedIndex, pathOriginalFile);
 				if (this.showFilePathsToolStripMenuItem.Checked)
 				{
 					this.aListOfOriginalFileNamesAndSizes.Reverse(selectedIndex, 2);
@@ -554,31 +554,31 @@ namespace Video_File_Sorter
 		/// </summary>
 		private void RenameFiles()
 		{
-			int num = 0;
+			int countRenamedFiles = 0;
 			for (int i = 0; i < this.aListOfOriginalFilesWithPaths.Count; i++)
 			{
-				string text = "";
+				string fileName = "";
 				try
 				{
-					string text2 = this.aListOfOriginalFilesWithPaths[i];
-					string text3 = this.listOutputFiles.Items[i].ToString();
-                    FileInfo fileInfo = new FileInfo(text2);
-					text = fileInfo.Name;
-					string destFileName = Path.Combine(fileInfo.DirectoryName, text3);
-					File.Move(text2, destFileName);
-					num++;
+					string pathOriginalFile = this.aListOfOriginalFilesWithPaths[i];
+					string newFileName = this.listOutputFiles.Items[i].ToString();
+					FileInfo fileInfo = new FileInfo(pathOriginalFile);
+					fileName = fileInfo.Name;
+					string destFileName = Path.Combine(fileInfo.DirectoryName, newFileName);
+					File.Move(pathOriginalFile, destFileName);
+					countRenamedFiles++;
 				}
 				catch (Exception ex)
 				{
-					string message = $"Problem with renaming file {text}.{Environment.NewLine}{Environment.NewLine}{ex.Message}{Environment.NewLine}{Environment.NewLine}Continue with next file?";
+					string message = $"Problem with renaming file {fileName}.{Environment.NewLine}{Environment.NewLine}{ex.Message}{Environment.NewLine}{Environment.NewLine}Continue with next file?";
 					if (MessageBox.Show(message, "Problem", MessageBoxButtons.YesNoCancel) != DialogResult.Yes)
 					{
-						MessageBox.Show($"Aborted file renaming. {num} files have already been renamed.");
+						MessageBox.Show($"Aborted file renaming. {countRenamedFiles} files have already been renamed.");
 						return;
 					}
 				}
 			}
-			MessageBox.Show($"{num} files have been renamed.");
+			MessageBox.Show($"{countRenamedFiles} files have been renamed.");
 			// Reloads the directory so the stored paths match the new names on disk. Without this,
 			// a second rename would point at paths that no longer exist.
 			this.LoadOriginalDirectory(this.pathOriginalFilesDirectory);
@@ -595,12 +595,12 @@ namespace Video_File_Sorter
 			addShowTitle.ShowDialog();
 			if (addShowTitle.ok)
 			{
-				uint num = addShowTitle.episode;
+				uint episode = addShowTitle.episode;
 				List<string> list = new List<string>();
 				foreach (string item in this.listOutputFiles.Items)
 				{
-					list.Add($"{addShowTitle.sShowTitle} - S{addShowTitle.series:D2}E{num:D2} - {item}");
-					num++;
+					list.Add($"{addShowTitle.sShowTitle} - S{addShowTitle.series:D2}E{episode:D2} - {item}");
+					episode++;
 				}
 				// The list is replaced only when one prefixed name was built per existing row.
 				if (list.Count == this.listOutputFiles.Items.Count)
