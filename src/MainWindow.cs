@@ -757,7 +757,7 @@ namespace Video_File_Sorter
             this.deleteFileNameToolStripMenuItem,
             this.toolStripSeparator2,
             this.clearToolStripMenuItem});
-			this.menuSortNewFileNames.Name = "menuSortOriginalFileNames";
+			this.menuSortNewFileNames.Name = "menuSortNewFileNames";
 			this.menuSortNewFileNames.Size = new System.Drawing.Size(264, 198);
 			this.menuSortNewFileNames.Opening += new System.ComponentModel.CancelEventHandler(this.menuSortNewFileNames_Opening);
 			this.moveNewFileNameUpToolStripMenuItem.Enabled = false;
